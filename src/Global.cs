@@ -30,7 +30,7 @@ namespace QuariBex
             {
                 // Latitude goes before longitude in the location parameter. coordtype=bd09ll tells
                 // the service which coordinate system the input uses.
-                string url = "https://api.map.baidu.com/reverse_geocoding/v3/?ak="+apikey+"&output=json&coordtype=bd09ll&location=" + la + "," + lo;
+                string url = Properties.Settings.Default.BaiduMapUrl + "?ak="+apikey+"&output=json&coordtype=bd09ll&location=" + la + "," + lo;
                 HttpWebRequest httpRequest = (HttpWebRequest)HttpWebRequest.Create(url);
                 HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse();
                 System.IO.StreamReader srCrawlerSource = new System.IO.StreamReader(httpResponse.GetResponseStream());
@@ -69,7 +69,7 @@ namespace QuariBex
                     postData.Add("postStr", "{'lon':" + lo + ",'lat':" + la + ",'ver':1}");
                     postData.Add("type", "geocode");
                     postData.Add("tk", tdttk);
-                    string str = HttpTs.GetJson(postData, "http://api.tianditu.gov.cn/geocoder");
+                    string str = HttpTs.GetJson(postData, Properties.Settings.Default.TiandituUrl);
 
                     CommonJsonModel json = new CommonJsonModel(str);
                     result = json.GetModel("result").GetValue("formatted_address");

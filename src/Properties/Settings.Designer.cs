@@ -41,5 +41,23 @@ namespace QuariBex.Properties {
                 return ((string)(this["QuariBex_gpswapi202007_WebService"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.map.baidu.com/reverse_geocoding/v3/")]
+        public string BaiduMapUrl {
+            get {
+                return ((string)(this["BaiduMapUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://api.tianditu.gov.cn/geocoder")]
+        public string TiandituUrl {
+            get {
+                return ((string)(this["TiandituUrl"]));
+            }
+        }
     }
 }
