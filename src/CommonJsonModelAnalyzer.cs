@@ -53,7 +53,7 @@ namespace QuariBex
         {
             if (string.IsNullOrEmpty(rawjson)) return rawjson;
             rawjson = rawjson.Trim();
-            string[] items = rawjson.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] items = rawjson.Split(new char[] { ':' });
             if (items.Length < 2) return rawjson;
 
             StringBuilder value = new StringBuilder();
@@ -95,6 +95,9 @@ namespace QuariBex
             // Both depths start at -1, meaning directly inside the outer container. Only a comma
             // seen at that depth ends an item.
             int curly_count = -1, curly_count2 = -1;
+            // Inside a quoted string a brace, bracket or comma is text; a backslash there escapes the
+            // next character.
+            bool quoted = false, escaped = false;
 
             for (int i = 0; i < rawjson.Length; i++)
             {
@@ -103,6 +106,14 @@ namespace QuariBex
                 if (i == 0) continue;
                 if (i == rawjson.Length - 1) break;
                 char c = rawjson[i];
+                if (escaped) escaped = false;
+                else if (c == '\\') escaped = quoted;
+                else if (c == '"') quoted = !quoted;
+                if (quoted)
+                {
+                    sb.Append(c);
+                    continue;
+                }
                 if (c == '{') curly_count++;
                 if (c == '}') curly_count--;
                 if (c == '[') curly_count2++;

@@ -24,10 +24,11 @@ namespace QuariBex.Tests
         [Fact]
         public void KeyedLookups()
         {
-            var json = new CommonJsonModel("{\"a\":\"x\",\"a\":\"y\",\"A\":\"z\",\"n\":5,\"o\":{\"c\":2,\"d\":3},\"l\":[1,2],\"t\":\"12:30\"}");
+            var json = new CommonJsonModel("{\"a\":\"x\",\"a\":\"y\",\"A\":\"z\",\"s\":\"No. 1, Road {B} [C]\",\"n\":5,\"o\":{\"c\":2,\"d\":3},\"l\":[1,2],\"t\":\"12:30\"}");
 
             Assert.Equal("x", json.GetValue("a"));
             Assert.Equal("z", json.GetValue("A"));
+            Assert.Equal("No. 1, Road {B} [C]", json.GetValue("s"));
             Assert.Equal("5", json.GetValue("n"));
             Assert.Equal("{\"c\":2,\"d\":3}", json.GetValue("o"));
             Assert.Equal("[1,2]", json.GetValue("l"));
