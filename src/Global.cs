@@ -36,10 +36,11 @@ namespace QuariBex
                 System.IO.StreamReader srCrawlerSource = new System.IO.StreamReader(httpResponse.GetResponseStream());
                 string str = srCrawlerSource.ReadToEnd();
                 srCrawlerSource.Close();
-                // Removes the callback prefix and every ')' so the parser receives the object
-                // text.
+                // Removes the callback prefix and the ')' that closes it, so the parser receives the
+                // object text; a ')' inside the address stays.
                 str = str.Replace("renderReverse&&renderReverse(", "");
-                str = str.Replace(")", "");
+                str = str.TrimEnd();
+                if (str.EndsWith(")")) str = str.Substring(0, str.Length - 1);
                 CommonJsonModel json = new CommonJsonModel(str);
                 // The two parts are joined without a separator, and a missing part adds nothing,
                 // since a null string concatenates as empty. Any failure, including a missing
@@ -176,13 +177,14 @@ namespace QuariBex
             // three. It must be set before the request stream is opened.
             request.ContentLength = bytes.Length;
             request.ContentType = "application/json";
+            request.Headers.Set("Pragma", "no-cache");
 
             Stream StreamOutput = request.GetRequestStream();
             StreamOutput.Write(bytes, 0, bytes.Length);//发送请求
+            StreamOutput.Close();
 
             // Timeout is in milliseconds, so the wait for the response is limited to 90 seconds.
             request.Timeout = 90000;
-            request.Headers.Set("Pragma", "no-cache");
 
             HttpWebResponse response = (HttpWebResponse)request.GetResponse();//获取网络请求响应
             Stream streamReceive = response.GetResponseStream();//获取网络响应Stream
