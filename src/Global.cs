@@ -106,10 +106,10 @@ namespace QuariBex
         {
             var myWebservice = new QuariBex.WebSoap.WebService();
             string tmp = myWebservice.CarListOver(Global.UserName, Global.Pwd, "", "", _carNO, "Pc");
-            CommonJsonModel Json_GetListMac = new CommonJsonModel(tmp);
+            CommonJsonModel Json_GetListOver = new CommonJsonModel(tmp);
             if (tmp.Contains("暂无车辆"))
                 return;
-            foreach (CommonJsonModel i in Json_GetListMac.GetCollection())
+            foreach (CommonJsonModel i in Json_GetListOver.GetCollection())
             {
                 string _carID = i.GetValue("carID");
                 string _haoma = i.GetValue("carNO");
