@@ -94,7 +94,7 @@ namespace QuariBex
 
             // Both depths start at -1, meaning directly inside the outer container. Only a comma
             // seen at that depth ends an item.
-            int curly_count = -1, curly_count2 = -1;
+            int curly_count = -1, square_count = -1;
             // Inside a quoted string a brace, bracket or comma is text; a backslash there escapes the
             // next character.
             bool quoted = false, escaped = false;
@@ -116,10 +116,10 @@ namespace QuariBex
                 }
                 if (c == '{') curly_count++;
                 if (c == '}') curly_count--;
-                if (c == '[') curly_count2++;
-                if (c == ']') curly_count2--;
+                if (c == '[') square_count++;
+                if (c == ']') square_count--;
                 // For {"a":1,"b":{"c":2,"d":3}} this gives two items: "a":1 and "b":{"c":2,"d":3}.
-                if (c == ',' && curly_count == -1 && curly_count2 == -1)
+                if (c == ',' && curly_count == -1 && square_count == -1)
                 {
                     res.Add(sb.ToString());
                     sb = new StringBuilder();
